@@ -22,6 +22,7 @@ namespace DataGridExportToExcelStylesColumns
 		public MainWindow()
 		{
 			this.InitializeComponent();
+			this.xamDataGrid1.DataSource = new CarsBusinessLogic().GetCars();
 		}
 
 		#endregion // CONSTRUCTOR
