@@ -6,7 +6,6 @@ namespace DataGridExportToExcelStylesColumns
 	public partial class App : Application
 	{
 		[System.STAThreadAttribute()]
-		#region MAIN LAUNCH
 		[System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
 		public static void Main()
@@ -15,15 +14,12 @@ namespace DataGridExportToExcelStylesColumns
 			app.InitializeComponent();
 			app.Run();
 		}
-		#endregion // MAIN LAUNCH
 
-		#region CODE QUALITY
 		[System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
 		public void InitializeComponent()
 		{
 			this.StartupUri = new System.Uri("MainWindow.xaml", System.UriKind.Relative);
 		}
-		#endregion //CODE QUALITY
 	}
 }
