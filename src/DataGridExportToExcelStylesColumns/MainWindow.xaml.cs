@@ -47,7 +47,7 @@ namespace DataGridExportToExcelStylesColumns
 			dataPresenterExcelExporter.Export(xamDataGrid1, fileName, WorkbookFormat.Excel2007);
             // The relative name resolves against the current directory, the same place Export
             // wrote the file.
-            Process.Start(@"xamDataGrid1.xlsx");
+            Process.Start(fileName);
 		}
 
 		void exporter_CellExporting(object sender, CellExportingEventArgs e)
